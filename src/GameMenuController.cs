@@ -10,7 +10,7 @@ public class GameMenuController : MonoBehaviour
 {
     public GameObject exitObject, exitMenu, saveMenu, loadMenu, weightMenu;
     public SaveLoadManager load;
-    public cam cam;
+    public CameraController cam;
     public bool isTyping = false, isCreating = false, isRenaming = false, isLeadering = false, isSaving = false, isCitying = false;
     public bool hitEscape = true;
     public TurnController card;

@@ -1,0 +1,14 @@
+using System;
+using System.IO;
+using UnityEngine;
+
+// The start: reads one action a line until the input ends or the game quits. The first argument,
+// if given, is the folder that stands for Application.persistentDataPath.
+if (args.Length > 0) Application.persistentDataPath = Path.GetFullPath(args[0]).TrimEnd(Path.DirectorySeparatorChar);
+Directory.CreateDirectory(Application.persistentDataPath);
+Console.WriteLine(Player.Help);
+var player = new Player(Console.Out);
+Console.Write(Player.Screen());
+string line;
+while (!Application.hasQuit && (line = Console.ReadLine()) != null)
+    player.Do(line);

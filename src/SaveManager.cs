@@ -119,7 +119,7 @@ public class SaveManager : MonoBehaviour
         }
 
         // 寫入存檔文件
-        path = Application.persistentDataPath + saveFileName + ".txt";
+        path = Path.Combine(Application.persistentDataPath, saveFileName + ".txt");
         // The true argument gives indented, human-readable JSON. JsonUtility writes only public or
         // [SerializeField] fields of [Serializable] types.
         string json = JsonUtility.ToJson(saveData, true);
@@ -151,9 +151,8 @@ public class SaveManager : MonoBehaviour
         List<string> saveFiles = new List<string>();
         if (Directory.Exists(saveFolder))
         {
-            // The search pattern is the save prefix followed straight by the extension, so it
-            // matches only files named exactly that, not prefix plus any name.
-            string[] files = Directory.GetFiles(saveFolder, Language.language_Str_saveSystem_strSave + SAVE_EXTENSION);
+            // The search pattern is the save prefix, any name, then the extension.
+            string[] files = Directory.GetFiles(saveFolder, Language.language_Str_saveSystem_strSave + "*" + SAVE_EXTENSION);
             foreach (string file in files)
             {
                 saveFiles.Add(Path.GetFileNameWithoutExtension(file));
@@ -264,7 +263,7 @@ public class SaveManager : MonoBehaviour
             saveData.origins.Add(originData);
         }
         // 寫入存檔文件
-        path = Application.persistentDataPath + saveFileName + SAVE_EXTENSION;
+        path = Path.Combine(Application.persistentDataPath, saveFileName + SAVE_EXTENSION);
         string json = JsonUtility.ToJson(saveData, true);
         File.WriteAllText(path, json);
 
@@ -281,7 +280,7 @@ public class SaveManager : MonoBehaviour
         List<string> saveFiles = new List<string>();
         if (Directory.Exists(saveFolder))
         {
-            string[] files = Directory.GetFiles(saveFolder, Language.language_Str_saveSystem_strSimple + SAVE_EXTENSION);
+            string[] files = Directory.GetFiles(saveFolder, Language.language_Str_saveSystem_strSimple + "*" + SAVE_EXTENSION);
             foreach (string file in files)
             {
                 saveFiles.Add(Path.GetFileNameWithoutExtension(file));

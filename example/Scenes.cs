@@ -51,7 +51,8 @@ public static class Scenes
         menu.mainMenuPanel = Ui("MainMenuPanel", canvas.transform);
         menu.newGamePanel = Ui("NewGamePanel", canvas.transform, false);
         menu.loadGamePanel = Ui("LoadGamePanel", canvas.transform, false);
-        LoadList(canvas.AddComponent<SaveLoadManager>(), menu.loadGamePanel.transform, prefabs);
+        // The manager wakes when the panel first opens, so its buttons are made on an active panel.
+        LoadList(menu.loadGamePanel.AddComponent<SaveLoadManager>(), menu.loadGamePanel.transform, prefabs);
     }
 
     static void Map()
@@ -129,8 +130,10 @@ public static class Scenes
         save.savePanel = Ui("Saves", savePanel.transform).transform;
         save.saveText = Ui("SaveText", prefabs);
         save.saveText.AddComponent<Text>();
+        // GameMenuController.Load makes the buttons before it opens the load panel, so the list
+        // lies beside that panel, in the open escape menu.
         GameObject loadPanel = Ui("LoadPanel", escape.transform, false);
-        LoadList(load, loadPanel.transform, prefabs);
+        LoadList(load, escape.transform, prefabs);
         GameObject weightPanel = Ui("WeightsPanel", escape.transform);
         var weights = weightPanel.AddComponent<WeightsPanel>();
         weights.leSlider = Slide("leSlider", weightPanel, 4f, weights.largeExpandSlider);

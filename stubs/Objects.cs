@@ -157,7 +157,8 @@ namespace UnityEngine
 
         internal void Step()
         {
-            if (!done) done = !routine.MoveNext();
+            // A routine that stops itself and then yields stays stopped.
+            if (!done && !routine.MoveNext()) done = true;
         }
     }
 

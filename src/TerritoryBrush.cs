@@ -113,9 +113,6 @@ public class TerritoryBrush : MonoBehaviour
     public Vector3 mouseWorldPos; //mouse position but converted into worldspace
     public Vector3Int tilePos; //the tile we inspect.
     public int splitNation; //which nation to hold on to when splitting kingdoms into origins
-    /// <summary>
-    /// Blocks right-click selection in StartSelection while a merge is in progress.
-    /// </summary>
     public bool isUniting; //for stopping stupid errors
     public Image[] inspectorColor; //color of the inspector window's nation
     public TMP_Text inspectorName; //name of the inspector window's nation
@@ -503,9 +500,9 @@ public class TerritoryBrush : MonoBehaviour
             //right clicking to select a nation to color with
             if ((Input.GetMouseButtonDown(1)))
             {
-                // Right-click selection is blocked while isUniting is set, so the nation held for
-                // a merge is not replaced.
-                if (card.nextTurn && !isUniting && tilemap.HasTile(tilePos) && tileMan.tileDataDict.TryGetValue(tilePos, out TileData tile) && tile.kingdomIndex != 0)
+                // Right-click selection is blocked while card.isUniting is set, so the nation held
+                // for a merge is not replaced.
+                if (card.nextTurn && !card.isUniting && tilemap.HasTile(tilePos) && tileMan.tileDataDict.TryGetValue(tilePos, out TileData tile) && tile.kingdomIndex != 0)
                 {
                     pickedNation = tile.kingdomIndex;
                     selectedOrigin = tile.originIndex;

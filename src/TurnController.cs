@@ -1194,7 +1194,7 @@ public class TurnController : MonoBehaviour
             {
                 cardText.text = StringTable.GetString3392();
                 nextTurn = false;
-                brush.currCoroutine = StartCoroutine(brush.StartRelease());
+                brush.currCoroutine = brush.StartCoroutine(brush.StartRelease());
             }
         }
     }
@@ -1351,7 +1351,7 @@ public class TurnController : MonoBehaviour
             {
                 cardText.text = StringTable.GetString3392();
                 nextTurn = false;
-                brush.currCoroutine = StartCoroutine(brush.StartRelease());
+                brush.currCoroutine = brush.StartCoroutine(brush.StartRelease());
             }
 
         }

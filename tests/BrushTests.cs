@@ -130,7 +130,10 @@ public class BrushTests
         player.Do("colour 0.25 0.75");
         Assert.Equal(Color.HSVToRGB(0f, 0.25f, 0.75f), picker.currColor);
 
-        Play.Get<SVImageControl>().OnDrag(new PointerEventData(EventSystem.current) { position = new Vector2(5000f, -5000f) });
-        Assert.Equal(Color.HSVToRGB(0f, 1f, 0f), picker.currColor);
+        foreach ((float at, float edge) in new[] { (5000f, 1f), (-5000f, 0f) })
+        {
+            Play.Get<SVImageControl>().OnDrag(new PointerEventData(EventSystem.current) { position = new Vector2(at, at) });
+            Assert.Equal(Color.HSVToRGB(0f, edge, edge), picker.currColor);
+        }
     }
 }

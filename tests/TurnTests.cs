@@ -30,13 +30,13 @@ public class TurnTests
         var weights = Play.Get<WeightsPanel>();
         var turn = Play.Get<TurnController>();
         void Call(string method) => typeof(WeightsPanel).GetMethod(method).Invoke(weights, null);
-        foreach ((string handler, string slider, int card) in handlers)
+        for (int i = 0; i < handlers.Length; i++)
         {
             turn.allCards.Clear();
-            Scenes.sliders[slider].slider.value = 40 + card;
-            Call(handler);
+            Scenes.sliders[handlers[i].slider].slider.value = 40 + i;
+            Call(handlers[i].handler);
             Call("confirmWeights");
-            Assert.Equal(40 + card, turn.allCards[card].weight);
+            Assert.Equal(40 + i, turn.allCards[handlers[i].card].weight);
         }
         foreach (string power in new[] { "drawingSlider", "SetPowerLimitFromDrawSlider", "SetPowerLimitFromDrawSliderAgain", "SetPowerLimitFromDrawSliderThird", "SetPowerLimitFromDrawSliderFourth" })
         {

@@ -11,4 +11,8 @@ var player = new Player(Console.Out);
 Console.Write(Player.Screen());
 string line;
 while (!Application.hasQuit && (line = Console.ReadLine()) != null)
-    player.Do(line);
+{
+    // Unity logs a script's exception and goes on; so does the player, as does a mistyped action.
+    try { player.Do(line); }
+    catch (Exception error) { Console.WriteLine("error: " + (error.InnerException ?? error).Message); }
+}

@@ -39,7 +39,7 @@ public class Player
     {
         string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         if (words.Length == 0) return;
-        string before = Screen();
+        string before = Screen(), scene = SceneManager.GetActiveScene().name;
         switch (words[0])
         {
             case "key":
@@ -100,7 +100,7 @@ public class Player
                 return;
         }
         // A scene loads at the end of a frame; its first frame runs too, so that it shows started.
-        if (Screen().Split('\n')[0] != before.Split('\n')[0]) Engine.Frame();
+        if (SceneManager.GetActiveScene().name != scene) Engine.Frame();
         string[] old = before.Split('\n'), now = Screen().Split('\n');
         foreach (string gone in old.Where(l => l.Length > 0 && char.IsLetter(l[0]) && !now.Contains(l)))
             output.WriteLine("- " + gone);

@@ -21,9 +21,11 @@ public class Player
     public const string Help =
         "key <KeyCode> | move <x> <y> | scroll <amount> | click <button> <x> <y> | drag <button> <x1> <y1> <x2> <y2>\n" +
         "type <field> <text> | slide <slider> <value> | call <Component> <method> | button <label>\n" +
-        "colour <saturation> <value> | frames <n> | screen";
+        "colour <saturation> <value> | frames <n> | screen | cell <x> <y>";
 
     readonly TextWriter output;
+    /// <summary>What leaving the selected input field does (its OnDeselect), until the user acts elsewhere.</summary>
+    Action deselect;
 
     public Player(TextWriter output)
     {
@@ -40,6 +42,8 @@ public class Player
         string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         if (words.Length == 0) return;
         string before = Screen(), scene = SceneManager.GetActiveScene().name;
+        // Any click leaves the selected field, as Unity's UI deselects it; a key press does not.
+        if (new[] { "call", "button", "click", "drag", "colour" }.Contains(words[0])) Deselect();
         switch (words[0])
         {
             case "key":
@@ -60,13 +64,17 @@ public class Player
                 Drag(int.Parse(words[1]), words.Skip(2).Select(int.Parse).ToArray());
                 break;
             case "type":
-                (TMP_InputField field, Action select) = Scenes.inputs[words[1]];
+                (TMP_InputField field, Action select, Action leave) = Scenes.inputs[words[1]];
+                if (!OnScreen(field)) return;
+                Deselect();
                 field.text = string.Join(" ", words.Skip(2));
                 select();
+                deselect = leave;
                 Engine.Frame();
                 break;
             case "slide":
                 (Slider slider, Action changed) = Scenes.sliders[words[1]];
+                if (!OnScreen(slider)) return;
                 slider.value = Number(words[2]);
                 changed();
                 Engine.Frame();
@@ -95,6 +103,9 @@ public class Player
             case "screen":
                 output.Write(Screen());
                 return;
+            case "cell":
+                output.WriteLine(CellLine(int.Parse(words[1]), int.Parse(words[2])));
+                return;
             default:
                 output.WriteLine(Help);
                 return;
@@ -109,6 +120,30 @@ public class Player
         foreach (string message in Debug.messages.Distinct())
             output.WriteLine("log: " + message);
         Debug.messages.Clear();
+    }
+
+    void Deselect()
+    {
+        deselect?.Invoke();
+        deselect = null;
+    }
+
+    bool OnScreen(Component ui)
+    {
+        if (!ui.gameObject.activeInHierarchy) output.WriteLine(ui.gameObject.name + " is not on the screen");
+        return ui.gameObject.activeInHierarchy;
+    }
+
+    /// <summary>One map cell: the colour that the tilemap shows there, then what tileDataDict holds for it.</summary>
+    static string CellLine(int x, int y)
+    {
+        var map = UnityEngine.Object.FindObjectOfType<MapController>();
+        string cell = $"cell {x} {y}: ";
+        if (map == null) return cell + "no map in this scene";
+        var position = new Vector3Int(x, y, 0);
+        if (!map.tileDataDict.TryGetValue(position, out TileData data)) return cell + "no such cell";
+        return cell + $"{map.tilemap.GetColor(position)} nation {data.kingdomIndex} origin {data.originIndex} leader {data.leaderIndex}" +
+            $" terrain {data.terrainIndex} protected {data.isProtected} city {data.CityIndex}";
     }
 
     /// <summary>Holds the button over each cell from the first to the last, one frame a cell, then lets go.</summary>
@@ -146,6 +181,7 @@ public class Player
         }
         var map = UnityEngine.Object.FindObjectOfType<MapController>();
         if (map == null) return screen.ToString();
+        screen.Append("camera " + Camera.main.transform.position + " size " + Camera.main.orthographicSize + "\n");
         for (int y = Scenes.land.Length - 1; y >= 0; y--)
         {
             screen.Append(y.ToString().PadLeft(2) + " ");

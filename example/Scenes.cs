@@ -11,11 +11,11 @@ using UnityEngine.UI;
 /// <summary>
 /// Builds the game's scenes in code, as the Unity scenes would hold them: the main menu, one map
 /// scene for each of the five maps, and an empty scene for any other name. It also keeps what the
-/// scene's UI wires to its input fields (on select) and sliders (on value changed).
+/// scene's UI wires to its input fields (on select and on deselect) and sliders (on value changed).
 /// </summary>
 public static class Scenes
 {
-    public static readonly Dictionary<string, (TMP_InputField field, Action select)> inputs = new Dictionary<string, (TMP_InputField, Action)>();
+    public static readonly Dictionary<string, (TMP_InputField field, Action select, Action deselect)> inputs = new Dictionary<string, (TMP_InputField, Action, Action)>();
     public static readonly Dictionary<string, (Slider slider, Action changed)> sliders = new Dictionary<string, (Slider, Action)>();
 
     /// <summary>The placeholder map, top row first: white land, gray hills, black mountains.</summary>
@@ -96,19 +96,19 @@ public static class Scenes
         brush.colorBar = Add<Image>("PowerBar", canvas);
 
         turn.NewNationInput = Ui("NamingBox", canvas);
-        turn.inputName = Field("NationName", turn.NewNationInput.transform, menu.EnableCreating, menu);
+        turn.inputName = Field("NationName", turn.NewNationInput.transform, menu.EnableCreating, menu.stopCreate, menu);
         map.nameCity = Ui("CityBox", canvas, false);
-        map.cityNameInput = Field("CityName", map.nameCity.transform, menu.EnableCitying, menu);
+        map.cityNameInput = Field("CityName", map.nameCity.transform, menu.EnableCitying, menu.stopCitying, menu);
 
         brush.inspectorObject = Ui("Inspector", canvas, false);
         Transform inspector = brush.inspectorObject.transform;
         brush.inspectorColor = new[] { Add<Image>("Swatch", inspector) };
         brush.inspectorName = Add<TextMeshProUGUI>("Nation", inspector);
-        brush.editNameInput = Field("EditName", inspector, menu.EnableRenaming, menu);
+        brush.editNameInput = Field("EditName", inspector, menu.EnableRenaming, menu.stopRenaming, menu);
         brush.editNameInput.gameObject.SetActive(false);
         brush.inspectorOrigin = Add<TextMeshProUGUI>("Origin", inspector);
         brush.inspectorLeader = Add<TextMeshProUGUI>("Leader", inspector);
-        brush.editLeaderInput = Field("EditLeader", inspector, menu.startLeadering, menu);
+        brush.editLeaderInput = Field("EditLeader", inspector, menu.startLeadering, menu.stopLeadering, menu);
         brush.editLeaderInput.gameObject.SetActive(false);
         brush.tileCountInspector = Add<TextMeshProUGUI>("Land", inspector);
         brush.traitText = Add<TextMeshProUGUI>("Traits", inspector);
@@ -126,7 +126,7 @@ public static class Scenes
 
         GameObject escape = Ui("EscapeMenu", canvas);
         GameObject savePanel = Ui("SavePanel", escape.transform, false);
-        save.saveName = Field("SaveName", savePanel.transform, menu.EnableSaving, menu);
+        save.saveName = Field("SaveName", savePanel.transform, menu.EnableSaving, menu.stopSaving, menu);
         save.savePanel = Ui("Saves", savePanel.transform).transform;
         save.saveText = Ui("SaveText", prefabs);
         save.saveText.AddComponent<Text>();
@@ -214,11 +214,11 @@ public static class Scenes
 
     static T Add<T>(string name, Transform parent) where T : Component => Ui(name, parent).AddComponent<T>();
 
-    /// <summary>An input field; selecting it starts typing and sets the mode that Return acts on.</summary>
-    static TMP_InputField Field(string name, Transform parent, Action mode, GameMenuController menu)
+    /// <summary>An input field; selecting it starts typing and sets the mode that Return acts on, leaving it stops both.</summary>
+    static TMP_InputField Field(string name, Transform parent, Action mode, Action stop, GameMenuController menu)
     {
         var field = Add<TMP_InputField>(name, parent);
-        inputs[name] = (field, () => { menu.stopMove(); mode(); });
+        inputs[name] = (field, () => { menu.stopMove(); mode(); }, () => { menu.startMove(); stop(); });
         return field;
     }
 

@@ -28,6 +28,7 @@ public class InputTests
         Input.SetMouseButton(2, false);
         Assert.Equal(before + new Vector3(-10f, 5f, 0f), camera.position);
 
+        player.Do("call GameMenuController OpenSavePanel");
         player.Do("type SaveName x");
         player.Do("move 1 1");
         player.Do("scroll 1");
@@ -57,8 +58,12 @@ public class InputTests
         player.Do("key Return");
         Assert.Single(map.kingdomNames);
 
+        player.Do("key Escape");
+        player.Do("call GameMenuController OpenSavePanel");
         player.Do("type SaveName both");
         player.Do("type NationName Rome");
+        // Selecting the naming box left the save field; its mode is set again, so both are set at once.
+        menu.isSaving = true;
         player.Do("key Return");
         Assert.Equal(new[] { "None", "Rome" }, map.kingdomNames);
         string save = File.ReadAllText(Path.Combine(Application.persistentDataPath, "Simple_both.txt"));

@@ -151,11 +151,12 @@ public class Player
     {
         int x1 = cells[0], y1 = cells[1], x2 = cells.Length > 2 ? cells[2] : x1, y2 = cells.Length > 2 ? cells[3] : y1;
         int steps = Math.Max(Math.Abs(x2 - x1), Math.Abs(y2 - y1));
+        Vector3 start = Camera.main.transform.position; // the cells the screen showed when the drag began
         for (int step = 0; step <= steps; step++)
         {
             float t = steps == 0 ? 0f : (float)step / steps;
             Vector3 cell = new Vector3(x1 + (x2 - x1) * t + 0.5f, y1 + (y2 - y1) * t + 0.5f, 0f);
-            Input.mousePosition = Camera.main.WorldToScreenPoint(cell);
+            Input.mousePosition = Camera.main.WorldToScreenPoint(cell + Camera.main.transform.position - start);
             Input.SetMouseButton(button, true);
             Engine.Frame();
         }

@@ -476,7 +476,7 @@ public class MapController : MonoBehaviour
 
         card.isBuilt = true;
 
-        brush.currCoroutine = StartCoroutine(brush.StartSelection());
+        brush.currCoroutine = brush.StartCoroutine(brush.StartSelection());
     }
 
     public void SetKingdomColorC(int targetKingdomIndex, Color newColor)

@@ -1150,9 +1150,8 @@ public class TurnController : MonoBehaviour
             {
                 isUniting = true;
                 cardText.text = StringTable.GetString3391();
-                // This coroutine is started on this controller, not on the brush. StopCoroutine in
-                // Draw is called on brush, so it may not stop one started here.
-                brush.currCoroutine = StartCoroutine(brush.StartSelection());
+                // This coroutine is started on the brush, so StopCoroutine in Draw stops it.
+                brush.currCoroutine = brush.StartCoroutine(brush.StartSelection());
                 // The unite button is shown only until a union has happened this turn.
                 if (hasUnited == false)
                 {
@@ -1188,7 +1187,7 @@ public class TurnController : MonoBehaviour
             if (isBuilt)
             {
                 nextTurn = true;
-                brush.currCoroutine = StartCoroutine(brush.StartSelection());
+                brush.currCoroutine = brush.StartCoroutine(brush.StartSelection());
             }
             if (!isBuilt)
             {
@@ -1320,7 +1319,7 @@ public class TurnController : MonoBehaviour
                 {
                     isUniting = true;
                     cardText.text = StringTable.GetString3391();
-                    brush.currCoroutine = StartCoroutine(brush.StartSelection());
+                    brush.currCoroutine = brush.StartCoroutine(brush.StartSelection());
                     brush.uniteButton.SetActive(true);
                 }
                 else
@@ -1345,7 +1344,8 @@ public class TurnController : MonoBehaviour
                 // After the new leader is assigned, selection resets so a nation must be chosen
                 // again.
                 brush.selectedNation = 0;
-                brush.currCoroutine = StartCoroutine(brush.StartSelection());
+                brush.nationSelected = false;
+                brush.currCoroutine = brush.StartCoroutine(brush.StartSelection());
             }
             if (card.cardName == StringTable.GetString26())
             {

@@ -160,9 +160,18 @@ public class TurnTests
 
         // The placing loop ended with the fort: painting over the nation's own land places none.
         Play.Draw(player, StringTable.s());
+        Assert.False(SelectionRuns());
         player.Do("drag 0 0 0 4 0");
         Assert.Single(map.fortLocations);
         Assert.False(map.nameCity.activeSelf);
+    }
+
+    /// <summary>Whether a selection loop logs in the next frame.</summary>
+    static bool SelectionRuns()
+    {
+        Debug.messages.Clear();
+        Engine.Frame();
+        return Debug.messages.Contains("MouseManage");
     }
 
     [Fact]
@@ -220,6 +229,10 @@ public class TurnTests
         Assert.All(Enumerable.Range(0, 3), x => Assert.Equal((1, 1), (Play.Cell(x, 2).kingdomIndex, Play.Cell(x, 2).originIndex)));
         Assert.False(turn.isUniting || brush.uniteButton.activeSelf);
         Assert.True(turn.hasUnited && turn.nextTurn);
+
+        // The next card stops the selection loop the unite card started.
+        Play.Draw(player, StringTable.s(), 0, 2);
+        Assert.False(SelectionRuns());
     }
 
     [Fact]

@@ -371,6 +371,12 @@ public class MapController : MonoBehaviour
 
             ProtectCellsWithinRadius20(fortPos, kingdomIndex);
         }
+        // Where two forts' areas overlap, a later fort's reset clears the earlier kingdom's
+        // tiles, so each fort's own tiles are protected again once every reset is done.
+        for (int j = 0; (j < fortLocations.Count); j++)
+        {
+            MarkProtectedArea(fortLocations[j], 20, tileDataDict[fortLocations[j]].kingdomIndex);
+        }
     }
 
     public void politicalMode()

@@ -76,6 +76,9 @@ public class MapTests
         Play.Cell(4, 5).kingdomIndex = 3;
         Play.Cell(6, 5).kingdomIndex = 4;
         map.fortLocations.Add(new Vector3Int(5, 5, 0));
+        // A later fort of another kingdom whose area overlaps keeps the first one's protection.
+        Play.Cell(19, 0).kingdomIndex = 5;
+        map.fortLocations.Add(new Vector3Int(19, 0, 0));
         player.Do("frames 1");
         Assert.True(Play.Cell(4, 5).isProtected && Play.Cell(6, 6).isProtected && Play.Cell(19, 9).isProtected);
         Assert.False(Play.Cell(6, 5).isProtected);

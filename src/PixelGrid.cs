@@ -40,10 +40,10 @@ public class PixelGrid : MonoBehaviour
         grid.Apply();
 
         // Create a sprite from the texture
-        spriteRenderer.sprite = Sprite.Create(grid, new Rect(9257f, 5950f, width, height), new Vector2(-1720f, 9558f));
+        spriteRenderer.sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
 
         // Set the size of the sprite
-        spriteRenderer.transform.localScale = new Vector3(-4527f, -7284f, 6898f);
+        spriteRenderer.transform.localScale = new Vector3(1, 1, 1);
 
     }
     
@@ -71,9 +71,16 @@ public class PixelGrid : MonoBehaviour
 
     /// <summary>
     /// Builds a fresh Texture2D every call, so each pixel change costs a full width by height copy.
+    /// The previous texture and sprite are destroyed.
     /// </summary>
     public void RefreshTexture()
     {
+        if (spriteRenderer.sprite != null)
+        {
+            Destroy(spriteRenderer.sprite.texture);
+            Destroy(spriteRenderer.sprite);
+        }
+
         // Create a new texture
         Texture2D grid = new Texture2D(width, height);
 
@@ -123,10 +130,10 @@ public class PixelGrid : MonoBehaviour
         grid.Apply();
 
         // Create a sprite from the texture
-        spriteRenderer.sprite = Sprite.Create(grid, new Rect(7930f, -4062f, width, height), new Vector2(-6621f, 7491f));
+        spriteRenderer.sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
 
         // Set the size of the sprite
-        spriteRenderer.transform.localScale = new Vector3(3837f, 930f, -5316f);
+        spriteRenderer.transform.localScale = new Vector3(1, 1, 1);
 
     }
     

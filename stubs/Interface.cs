@@ -12,7 +12,7 @@ namespace UnityEngine
         public Color color { get; set; } = Color.white;
     }
 
-    public class Sprite
+    public class Sprite : Object
     {
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
@@ -22,7 +22,7 @@ namespace UnityEngine
             new Sprite { texture = texture, rect = rect, pivot = pivot };
     }
 
-    public class Texture2D
+    public class Texture2D : Object
     {
         readonly Color[] pixels;
 

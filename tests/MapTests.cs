@@ -110,5 +110,11 @@ public class MapTests
         grid.SetPixelAndRefresh(10, 0, Color.black);
         grid.SetPixelAndRefresh(0, -1, Color.black);
         Assert.Same(after, renderer.sprite);
+
+        foreach (System.Action rebuild in new System.Action[] { grid.RebuildSpriteA, grid.RebuildSpriteB })
+        {
+            rebuild();
+            Assert.Equal((new Rect(0, 0, 10, 10), new Vector3(1, 1, 1)), (renderer.sprite.rect, grid.transform.localScale));
+        }
     }
 }

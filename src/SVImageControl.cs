@@ -21,8 +21,8 @@ public class SVImageControl : MonoBehaviour,IDragHandler,IPointerClickHandler
         cp = FindObjectOfType<colorPicker>();
         canvasRT = GetComponent<RectTransform>();
         pImgRT = pickerImage.GetComponent<RectTransform>();
-        // Uses world position, not local, to start the marker at minus half the size.
-        pImgRT.position = new Vector2(-(canvasRT.sizeDelta.x*0.5f),-(canvasRT.sizeDelta.y * 0.5f));
+        // Starts the marker at the square's bottom-left corner, minus half the size locally.
+        pImgRT.localPosition = new Vector2(-(canvasRT.sizeDelta.x*0.5f),-(canvasRT.sizeDelta.y * 0.5f));
     }
 
     void ColorDetection(PointerEventData eventData)

@@ -163,10 +163,10 @@ public class TerritoryBrush : MonoBehaviour
     }
     public void ConfirmLeaderName() //confirms editing a name
     {
-        // Written by pickedNation, the same index editLeaderButton uses.
-        tileMan.leaderNames[pickedNation] = editLeaderInput.text;
+        // Written by pickedLeader, the index the inspector shows and editLeaderButton uses.
+        tileMan.leaderNames[pickedLeader] = editLeaderInput.text;
         editLeaderInput.text = null;
-        inspectorLeader.text = "Leader: " + tileMan.leaderNames[pickedNation];
+        inspectorLeader.text = "Leader: " + tileMan.leaderNames[pickedLeader];
         isEditingLeader = false;
         inspectorLeader.gameObject.SetActive(true);
         editLeaderInput.gameObject.SetActive(false);
@@ -494,6 +494,7 @@ public class TerritoryBrush : MonoBehaviour
                         inspectorName.gameObject.SetActive(true);
                         editNameInput.gameObject.SetActive(false);
                         editNameInput.text = null;
+                        isEditingName = false;
                     }
                 }
             }
@@ -549,6 +550,11 @@ public class TerritoryBrush : MonoBehaviour
     {
         while (true)
         {
+            if (EventSystem.current.IsPointerOverGameObject()) // Prevent placing when interacting with UI.
+            {
+                yield return null;
+                continue;
+            }
             //click a tile of the selected nation to place a city there
             if (Input.GetMouseButton(0) && !card.nextTurn)
             {
@@ -590,8 +596,8 @@ public class TerritoryBrush : MonoBehaviour
         isEditingLeader = !isEditingLeader;
         if (isEditingLeader)
         {
-            // Pre-fills the field from leaderNames[pickedNation].
-            editLeaderInput.text = tileMan.leaderNames[pickedNation];
+            // Pre-fills the field from leaderNames[pickedLeader].
+            editLeaderInput.text = tileMan.leaderNames[pickedLeader];
             inspectorLeader.gameObject.SetActive(false);
             editLeaderInput.gameObject.SetActive(true);
         }
@@ -599,10 +605,9 @@ public class TerritoryBrush : MonoBehaviour
         {
             inspectorLeader.gameObject.SetActive(true);
             editLeaderInput.gameObject.SetActive(false);
-            // The leader name is read and written by pickedNation here, while the inspector shows
-            // leaderNames indexed by the tile's leaderIndex, so the two can differ.
-            tileMan.leaderNames[pickedNation] = editLeaderInput.text;
-            inspectorLeader.text = "Leader: " + tileMan.leaderNames[pickedNation];
+            // The leader name is written by the tile's leaderIndex, the one the inspector shows.
+            tileMan.leaderNames[pickedLeader] = editLeaderInput.text;
+            inspectorLeader.text = "Leader: " + tileMan.leaderNames[pickedLeader];
             editLeaderInput.text = null;
         }
     }

@@ -21,7 +21,7 @@ public class SVImageControl : MonoBehaviour,IDragHandler,IPointerClickHandler
         cp = FindObjectOfType<colorPicker>();
         canvasRT = GetComponent<RectTransform>();
         pImgRT = pickerImage.GetComponent<RectTransform>();
-        // Starts the marker at the square's bottom-left corner, minus half the size locally.
+        // Starts the marker at the square's bottom-left corner, in the square's local space.
         pImgRT.localPosition = new Vector2(-(canvasRT.sizeDelta.x*0.5f),-(canvasRT.sizeDelta.y * 0.5f));
     }
 

@@ -29,7 +29,7 @@ public class WeightsPanel : MonoBehaviour
     /// </summary>
     public void OnSplitSliderChanged()
     {
-        weight3 = sSlider.value;
+        splitWeight = sSlider.value;
     }
 
     void Update()
@@ -39,11 +39,11 @@ public class WeightsPanel : MonoBehaviour
 
     public void smallExpandSlider()
     {
-        weight2 = seSlider.value;
+        smallExpandWeight = seSlider.value;
     }
     public void OnSplitSliderChangedAgain()
     {
-        weight3 = sSlider.value;
+        splitWeight = sSlider.value;
     }
 
     /// <summary>
@@ -54,60 +54,60 @@ public class WeightsPanel : MonoBehaviour
     {
         // Weights are read from these fields, not from the sliders, so a slider moved without its
         // handler firing keeps the old weight.
-        card.allCards.Add(new Card { cardName = StringTable.j(), weight = weight1 });
-        card.allCards.Add(new Card { cardName = StringTable.k(), weight = weight25 });
-        card.allCards.Add(new Card { cardName = StringTable.l(), weight = weight2 });
-        card.allCards.Add(new Card { cardName = StringTable.m(), weight = weight3 });
-        card.allCards.Add(new Card { cardName = StringTable.n(), weight = weight4 });
-        card.allCards.Add(new Card { cardName = StringTable.o(), weight = weight5 });
-        card.allCards.Add(new Card { cardName = StringTable.p(), weight = weight6 });
-        card.allCards.Add(new Card { cardName = StringTable.q(), weight = weight13 });
-        card.allCards.Add(new Card { cardName = StringTable.r(), weight = weight14 });
+        card.allCards.Add(new Card { cardName = StringTable.j(), weight = largeExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.k(), weight = mediumExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.l(), weight = smallExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.m(), weight = splitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.n(), weight = smallSplitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.o(), weight = unionWeight });
+        card.allCards.Add(new Card { cardName = StringTable.p(), weight = newNationWeight });
+        card.allCards.Add(new Card { cardName = StringTable.q(), weight = newLeaderWeight });
+        card.allCards.Add(new Card { cardName = StringTable.r(), weight = buildCastleWeight });
         // Both powers take the same value, so normal power equals max power after this call.
-        brush.maxPower = weight0;
-        brush.normalPower = weight0;
+        brush.maxPower = powerLimit;
+        brush.normalPower = powerLimit;
         // Resets the menu's escape flag once the set is applied.
         esc.hitEscape = false;
     }
     /// <summary>
-    /// Defaults used for any slider whose handler never ran. weight0 becomes brush power; the rest
-    /// are card weights in the order each set method adds them.
+    /// Defaults used for any slider whose handler never ran. powerLimit becomes brush power; the
+    /// rest are card weights, each named by the card its slider sets.
     /// </summary>
-    private float weight0 = 4500, weight1 = 4, weight2 = 4, weight25 = 4, weight3 = 2, weight4 = 2, weight5 = 1, weight6 = 1, weight13 = 1, weight14 = 1;
+    private float powerLimit = 4500, largeExpandWeight = 4, smallExpandWeight = 4, mediumExpandWeight = 4, splitWeight = 2, smallSplitWeight = 2, unionWeight = 1, newNationWeight = 1, newLeaderWeight = 1, buildCastleWeight = 1;
 
     public void newNationSlider()
     {
-        weight6 = nnSlider.value;
+        newNationWeight = nnSlider.value;
     }
 
     public void smallSplitSlider()
     {
-        weight4 = ssSlider.value;
+        smallSplitWeight = ssSlider.value;
     }
     public void OnSmallExpandSliderChanged()
     {
-        weight2 = seSlider.value;
+        smallExpandWeight = seSlider.value;
     }
 
     public void confirmWeights()
     {
         // Same weight order as AddFirstCardSet; only the card name strings differ.
-        card.allCards.Add(new Card { cardName = StringTable.s(), weight = weight1 });
-        card.allCards.Add(new Card { cardName = StringTable.t(), weight = weight25 });
-        card.allCards.Add(new Card { cardName = StringTable.u(), weight = weight2 });
-        card.allCards.Add(new Card { cardName = StringTable.v(), weight = weight3 });
-        card.allCards.Add(new Card { cardName = StringTable.w(), weight = weight4 });
-        card.allCards.Add(new Card { cardName = StringTable.x(), weight = weight5 });
-        card.allCards.Add(new Card { cardName = StringTable.y(), weight = weight6 });
-        card.allCards.Add(new Card { cardName = StringTable.z(), weight = weight13 });
-        card.allCards.Add(new Card { cardName = StringTable.ba(), weight = weight14 });
-        brush.maxPower = weight0;
-        brush.normalPower = weight0;
+        card.allCards.Add(new Card { cardName = StringTable.s(), weight = largeExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.t(), weight = mediumExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.u(), weight = smallExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.v(), weight = splitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.w(), weight = smallSplitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.x(), weight = unionWeight });
+        card.allCards.Add(new Card { cardName = StringTable.y(), weight = newNationWeight });
+        card.allCards.Add(new Card { cardName = StringTable.z(), weight = newLeaderWeight });
+        card.allCards.Add(new Card { cardName = StringTable.ba(), weight = buildCastleWeight });
+        brush.maxPower = powerLimit;
+        brush.normalPower = powerLimit;
         esc.hitEscape = false;
     } 
     public void buildCastleSlider()
     {
-        weight14 = bcSlider.value;
+        buildCastleWeight = bcSlider.value;
     }
 
     /// <summary>
@@ -115,110 +115,110 @@ public class WeightsPanel : MonoBehaviour
     /// </summary>
     public void SetPowerLimitFromDrawSlider()
     {
-        weight0 = drawSlider.value;
+        powerLimit = drawSlider.value;
     }
     public void drawingSlider()
     {
-        weight0 = drawSlider.value;
+        powerLimit = drawSlider.value;
     }
 
     public void newLeaderSlider()
     {
-        weight13 = nlSlider.value;
+        newLeaderWeight = nlSlider.value;
     }
 
     public void unionSlider()
     {
-        weight5 = uSlider.value;
+        unionWeight = uSlider.value;
     }
 
     public void SetNewNationWeightFromSlider()
     {
-        weight6 = nnSlider.value;
+        newNationWeight = nnSlider.value;
     }
 
     public void largeExpandSlider()
     {
-        weight1 = leSlider.value;
+        largeExpandWeight = leSlider.value;
     }
 
 
     public void SetBuildCastleWeightFromSlider()
     {
-        weight14 = bcSlider.value;
+        buildCastleWeight = bcSlider.value;
     }
         public void SetLargeExpandWeightFromSlider()
     {
-        weight1 = leSlider.value;
+        largeExpandWeight = leSlider.value;
     }
 
     public void SetNewNationWeightFromSliderAgain()
     {
-        weight6 = nnSlider.value;
+        newNationWeight = nnSlider.value;
     }
 
     public void mediumExpandSlider()
     {
-        weight25 = meSlider.value;
+        mediumExpandWeight = meSlider.value;
     }
 
     public void SetUnionWeightFromSlider()
     {
-        weight5 = uSlider.value;
+        unionWeight = uSlider.value;
     }
     /// <summary>
     /// Same weights and order as the other set methods; only the name strings differ.
     /// </summary>
     public void AddThirdCardSet()
     {
-        card.allCards.Add(new Card { cardName = StringTable.bb(), weight = weight1 });
-        card.allCards.Add(new Card { cardName = StringTable.bc(), weight = weight25 });
-        card.allCards.Add(new Card { cardName = StringTable.bd(), weight = weight2 });
-        card.allCards.Add(new Card { cardName = StringTable.be(), weight = weight3 });
-        card.allCards.Add(new Card { cardName = StringTable.bf(), weight = weight4 });
-        card.allCards.Add(new Card { cardName = StringTable.bg(), weight = weight5 });
-        card.allCards.Add(new Card { cardName = StringTable.bh(), weight = weight6 });
-        card.allCards.Add(new Card { cardName = StringTable.bi(), weight = weight13 });
-        card.allCards.Add(new Card { cardName = StringTable.bj(), weight = weight14 });
-        brush.maxPower = weight0;
-        brush.normalPower = weight0;
+        card.allCards.Add(new Card { cardName = StringTable.bb(), weight = largeExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bc(), weight = mediumExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bd(), weight = smallExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.be(), weight = splitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bf(), weight = smallSplitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bg(), weight = unionWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bh(), weight = newNationWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bi(), weight = newLeaderWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bj(), weight = buildCastleWeight });
+        brush.maxPower = powerLimit;
+        brush.normalPower = powerLimit;
         esc.hitEscape = false;
     }
 
     public void SetPowerLimitFromDrawSliderAgain()
     {
-        weight0 = drawSlider.value;
+        powerLimit = drawSlider.value;
     }
 
     public void SetMediumExpandWeightFromSlider()
     {
-        weight25 = meSlider.value;
+        mediumExpandWeight = meSlider.value;
     }
 
 
     public void SetSmallExpandWeightFromSlider()
     {
-        weight2 = seSlider.value;
+        smallExpandWeight = seSlider.value;
     }
 
     public void splitSlider()
     {
-        weight3 = sSlider.value;
+        splitWeight = sSlider.value;
     }
 
         public void SetNewNationWeightFromSliderThird()
     {
-        weight6 = nnSlider.value;
+        newNationWeight = nnSlider.value;
     }
 
     public void SetUnionWeightFromSliderAgain()
     {
-        weight5 = uSlider.value;
+        unionWeight = uSlider.value;
     }
 
     public void SetUnionWeightFromSliderThird()
     {
-        weight5 = uSlider.value;
+        unionWeight = uSlider.value;
     }
 
     /// <summary>
@@ -226,17 +226,17 @@ public class WeightsPanel : MonoBehaviour
     /// </summary>
     public void AddFourthCardSet()
     {
-        card.allCards.Add(new Card { cardName = StringTable.bk(), weight = weight1 });
-        card.allCards.Add(new Card { cardName = StringTable.bl(), weight = weight25 });
-        card.allCards.Add(new Card { cardName = StringTable.bm(), weight = weight2 });
-        card.allCards.Add(new Card { cardName = StringTable.bn(), weight = weight3 });
-        card.allCards.Add(new Card { cardName = StringTable.bo(), weight = weight4 });
-        card.allCards.Add(new Card { cardName = StringTable.bp(), weight = weight5 });
-        card.allCards.Add(new Card { cardName = StringTable.bq(), weight = weight6 });
-        card.allCards.Add(new Card { cardName = StringTable.br(), weight = weight13 });
-        card.allCards.Add(new Card { cardName = StringTable.bs(), weight = weight14 });
-        brush.maxPower = weight0;
-        brush.normalPower = weight0;
+        card.allCards.Add(new Card { cardName = StringTable.bk(), weight = largeExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bl(), weight = mediumExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bm(), weight = smallExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bn(), weight = splitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bo(), weight = smallSplitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bp(), weight = unionWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bq(), weight = newNationWeight });
+        card.allCards.Add(new Card { cardName = StringTable.br(), weight = newLeaderWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bs(), weight = buildCastleWeight });
+        brush.maxPower = powerLimit;
+        brush.normalPower = powerLimit;
         esc.hitEscape = false;
     }
 
@@ -245,48 +245,48 @@ public class WeightsPanel : MonoBehaviour
     /// </summary>
     public void AddFifthCardSet()
     {
-        card.allCards.Add(new Card { cardName = StringTable.bt(), weight = weight1 });
-        card.allCards.Add(new Card { cardName = StringTable.bu(), weight = weight25 });
-        card.allCards.Add(new Card { cardName = StringTable.bv(), weight = weight2 });
-        card.allCards.Add(new Card { cardName = StringTable.bw(), weight = weight3 });
-        card.allCards.Add(new Card { cardName = StringTable.bx(), weight = weight4 });
-        card.allCards.Add(new Card { cardName = StringTable.by(), weight = weight5 });
-        card.allCards.Add(new Card { cardName = StringTable.bz(), weight = weight6 });
-        card.allCards.Add(new Card { cardName = StringTable.ca(), weight = weight13 });
-        card.allCards.Add(new Card { cardName = StringTable.cb(), weight = weight14 });
-        brush.maxPower = weight0;
-        brush.normalPower = weight0;
+        card.allCards.Add(new Card { cardName = StringTable.bt(), weight = largeExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bu(), weight = mediumExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bv(), weight = smallExpandWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bw(), weight = splitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bx(), weight = smallSplitWeight });
+        card.allCards.Add(new Card { cardName = StringTable.by(), weight = unionWeight });
+        card.allCards.Add(new Card { cardName = StringTable.bz(), weight = newNationWeight });
+        card.allCards.Add(new Card { cardName = StringTable.ca(), weight = newLeaderWeight });
+        card.allCards.Add(new Card { cardName = StringTable.cb(), weight = buildCastleWeight });
+        brush.maxPower = powerLimit;
+        brush.normalPower = powerLimit;
         esc.hitEscape = false;
     }
 
     public void SetPowerLimitFromDrawSliderThird()
     {
-        weight0 = drawSlider.value;
+        powerLimit = drawSlider.value;
     }
 
     public void SetSplitWeightFromSlider()
     {
-        weight3 = sSlider.value;
+        splitWeight = sSlider.value;
     }
 
     public void SetSplitWeightFromSliderAgain()
     {
-        weight3 = sSlider.value;
+        splitWeight = sSlider.value;
     }
 
     public void SetPowerLimitFromDrawSliderFourth()
     {
-        weight0 = drawSlider.value;
+        powerLimit = drawSlider.value;
     }
 
     public void SetMediumExpandWeightFromSliderAgain()
     {
-        weight25 = meSlider.value;
+        mediumExpandWeight = meSlider.value;
     }
 
     public void SetBuildCastleWeightFromSliderAgain()
     {
-        weight14 = bcSlider.value;
+        buildCastleWeight = bcSlider.value;
     }
 
     private void Start()

@@ -485,7 +485,7 @@ public class MapController : MonoBehaviour
         brush.currCoroutine = brush.StartCoroutine(brush.StartSelection());
     }
 
-    public void SetKingdomColorC(int targetKingdomIndex, Color newColor)
+    public void SetKingdomColor(int targetKingdomIndex, Color newColor)
     {
         foreach (var kvp in tileDataDict)
         {

@@ -631,7 +631,7 @@ public class TerritoryBrush : MonoBehaviour
                 inspectorColor[i].color = color;
             }
             // Pushes the stored colour out to the map through MapController.
-            tileMan.SetKingdomColorC(pickedNation, tileMan.kingdomColors[pickedNation]);
+            tileMan.SetKingdomColor(pickedNation, tileMan.kingdomColors[pickedNation]);
         }
     }
     public void MarkNationSelected()

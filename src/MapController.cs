@@ -132,9 +132,8 @@ public class MapController : MonoBehaviour
 
 
         Transform backTextTransform = marker.transform.Find("Textbox");
-        Transform frontTextTransform = backTextTransform.gameObject.transform.Find("Name");
-        GameObject itext = frontTextTransform.gameObject;
-        cityName = itext.gameObject.GetComponent<TextMeshProUGUI>();
+        Transform frontTextTransform = backTextTransform.Find("Name");
+        cityName = frontTextTransform.GetComponent<TextMeshProUGUI>();
 
         // The brush selection coroutine is stopped here, and NameCity starts it again once the
         // city is named.
@@ -254,7 +253,7 @@ public class MapController : MonoBehaviour
         kingdomNames = new List<string>(data.kingdoms.Count);
         kingdomColors = new List<Color>(data.kingdoms.Count);
 
-        for (int i = 0; (i < data.kingdoms.Count); i++)
+        for (int i = 0; i < data.kingdoms.Count; i++)
         {
             kingdomNames.Add(data.kingdoms[i].kingdomName);
             kingdomColors.Add(data.kingdoms[i].kingdomColor);
@@ -264,7 +263,7 @@ public class MapController : MonoBehaviour
         leaderTraits = new List<string>(data.leaders.Count);
         terrainTraits = new List<string>(data.leaders.Count);
 
-        for (int l = 0; (l < data.leaders.Count); l++)
+        for (int l = 0; l < data.leaders.Count; l++)
         {
             leaderNames.Add(data.leaders[l].leaderName);
             leaderTraits.Add(data.leaders[l].trait);
@@ -274,7 +273,7 @@ public class MapController : MonoBehaviour
         originNames = new List<string>(data.origins.Count);
         originColors = new List<Color>(data.origins.Count);
 
-        for (int i = 0; (i < data.origins.Count); i++)
+        for (int i = 0; i < data.origins.Count; i++)
         {
             originNames.Add(data.origins[i].originName);
             originColors.Add(data.origins[i].originColor);
@@ -357,7 +356,7 @@ public class MapController : MonoBehaviour
     {
         // Protection is recomputed every frame from current ownership around each fort. A fort's
         // kingdom is whatever kingdom now owns its tile.
-        for (int j = 0; (j < fortLocations.Count); j++)
+        for (int j = 0; j < fortLocations.Count; j++)
         {
             Vector3Int fortPos = fortLocations[j];
 
@@ -373,7 +372,7 @@ public class MapController : MonoBehaviour
         }
         // Where two forts' areas overlap, a later fort's reset clears the earlier kingdom's
         // tiles, so each fort's own tiles are protected again once every reset is done.
-        for (int j = 0; (j < fortLocations.Count); j++)
+        for (int j = 0; j < fortLocations.Count; j++)
         {
             MarkProtectedArea(fortLocations[j], 20, tileDataDict[fortLocations[j]].kingdomIndex);
         }

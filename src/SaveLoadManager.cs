@@ -40,7 +40,7 @@ public class SaveLoadManager : MonoBehaviour
     // Method to load a specific save by file name
     public GameSaveData ReadSave(string fileName)
     {
-        string path = System.IO.Path.Combine(saveDirectory, fileName + saveExtension);
+        string path = Path.Combine(saveDirectory, fileName + saveExtension);
         // A missing file logs a warning and returns null; callers must check for null.
         if (File.Exists(path))
         {
@@ -71,7 +71,7 @@ public class SaveLoadManager : MonoBehaviour
     
     public GameSaveData ReadSaveData(string fileName)
     {
-        string path = System.IO.Path.Combine(saveDirectory, fileName + saveExtension);
+        string path = Path.Combine(saveDirectory, fileName + saveExtension);
         if (File.Exists(path))
         {
             string json = File.ReadAllText(path);
@@ -97,7 +97,7 @@ public class SaveLoadManager : MonoBehaviour
 
     public GameSaveData ParseSaveFile(string fileName)
     {
-        string path = System.IO.Path.Combine(saveDirectory, fileName + saveExtension);
+        string path = Path.Combine(saveDirectory, fileName + saveExtension);
         if (File.Exists(path))
         {
             string json = File.ReadAllText(path);
@@ -170,7 +170,7 @@ public class SaveLoadManager : MonoBehaviour
 
     public GameSaveData LoadSaveFile(string fileName)
     {
-        string path = System.IO.Path.Combine(saveDirectory, fileName + saveExtension);
+        string path = Path.Combine(saveDirectory, fileName + saveExtension);
         if (File.Exists(path))
         {
             string json = File.ReadAllText(path);
@@ -187,7 +187,7 @@ public class SaveLoadManager : MonoBehaviour
 
     public GameSaveData LoadSaveFileData(string fileName)
     {
-        string path = System.IO.Path.Combine(saveDirectory, fileName + saveExtension);
+        string path = Path.Combine(saveDirectory, fileName + saveExtension);
         if (File.Exists(path))
         {
             string json = File.ReadAllText(path);

@@ -558,8 +558,7 @@ public class TerritoryBrush : MonoBehaviour
             //click a tile of the selected nation to place a city there
             if (Input.GetMouseButton(0) && !card.nextTurn)
             {
-                Vector3Int centralCell = tilemap.WorldToCell(cam.ScreenToWorldPoint(Input.mousePosition));
-                Vector3Int brushCell = new Vector3Int(centralCell.x, centralCell.y, centralCell.z);
+                Vector3Int brushCell = tilemap.WorldToCell(cam.ScreenToWorldPoint(Input.mousePosition));
                 if (tilemap.HasTile(brushCell) && tileMan.tileDataDict.TryGetValue(brushCell, out TileData tileData) && selectedNation == tileData.kingdomIndex)
                 {
                     tileMan.PlaceCity(brushCell);
